@@ -25,6 +25,10 @@ namespace TORTERIO.VBScript.IPC
 
 		private void F_Main_Load(System.Object sender, System.EventArgs e)
 		{
+			// Mono löst Load erneut aus, wenn ShowInTaskbar das Fenster neu erzeugt: Initialisierung nur einmal je Formular
+			if (AppFormShared == this)
+				return;
+
 			AppFormShared = this;
 			bool ok = true;
 
