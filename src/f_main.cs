@@ -58,6 +58,7 @@ namespace TORTERIO.VBScript.IPC
 			}
 			catch (Exception ex)
 			{
+				ok = false;
 				Interaction.MsgBox("Fehler bei Initialisierung von ISHVBExtender" + "\r\n" + ex.Message, Microsoft.VisualBasic.MsgBoxStyle.Critical, null);
 			}
 

@@ -107,6 +107,19 @@ namespace TORTERIO.VBScript.IPC.Tests
 			Server.OnUi(() => { Form.Close(); return 0; });
 			Assert.True(Form.IsDisposed);
 			Assert.ThrowsAny<Exception>(() => TORTERIOTools.ISHVBXEvaluator.VBXEvaluate("1+2"));
+
+			// Fehlstart: ein zweites Formular im selben Prozess kann den IPC-Kanal nicht noch einmal registrieren
+			F_Main Second = null;
+			Thread FormThread = new Thread(() => { Second = new F_Main(); System.Windows.Forms.Application.Run(Second); });
+			FormThread.SetApartmentState(ApartmentState.STA);
+			FormThread.IsBackground = true;
+			FormThread.Start();
+			System.Windows.Forms.Form ErrBox = null;
+			Assert.True(SpinWait.SpinUntil(() => (ErrBox = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(f => !(f is F_Main))) != null, 30000));
+			ErrBox.Invoke(new Action(ErrBox.Close));
+			Assert.True(FormThread.Join(30000));
+			Assert.True(Second.IsDisposed);
+			Assert.ThrowsAny<Exception>(() => TORTERIOTools.ISHVBXEvaluator.VBXEvaluate("1+2"));
 		}
 	}
 }
