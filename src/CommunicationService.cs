@@ -23,10 +23,8 @@ namespace TORTERIO.VBScript.IPC
 			if (pDebugOutputON)
 				debugOutput("Client sent 'evalFormular(\"" + FormulaStr + "\")'");
 
-			string ReturnStr = "";
-				F_Main.evalFormula d = new F_Main.evalFormula(F_Main.AppFormShared.evalFormulaWorker);
-				string RefStr = F_Main.AppFormShared.Invoke(d, FormulaStr).ToString();
-			ReturnStr = RefStr;
+			F_Main.evalFormula d = new F_Main.evalFormula(F_Main.AppFormShared.evalFormulaWorker);
+			string ReturnStr = F_Main.AppFormShared.Invoke(d, FormulaStr).ToString();
 
 			if (pDebugOutputON)
 				debugOutput("Server answered from 'evalFormular': \"" + ReturnStr);
