@@ -101,7 +101,7 @@ namespace TORTERIO.VBScript.IPC.My {
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public override bool Equals(object o) {
-                return base.Equals(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(o));
+                return base.Equals(o);
             }
             
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
@@ -148,7 +148,7 @@ namespace TORTERIO.VBScript.IPC.My {
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public override bool Equals(object o) {
-                return base.Equals(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(o));
+                return base.Equals(o);
             }
             
             [global::System.Diagnostics.DebuggerHiddenAttribute()]

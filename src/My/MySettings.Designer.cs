@@ -10,7 +10,7 @@ namespace TORTERIO.VBScript.IPC.My {
         private static bool addedHandler;
 
         private static MySettings defaultInstance = ((MySettings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new MySettings())));
-        private static object addedHandlerLockObject = ((object)(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(new object())));
+        private static object addedHandlerLockObject = new object();
 
         public MySettings() {
         }
@@ -26,20 +26,10 @@ namespace TORTERIO.VBScript.IPC.My {
         public static MySettings Default {
             get {
                 if ((addedHandler == false)) {
-                    object obj;
-                    obj = addedHandlerLockObject;
-                    global::Microsoft.VisualBasic.CompilerServices.ObjectFlowControl.CheckForSyncLockOnValueType(obj);
-                    bool tmp = false;
-                    try {
-                        global::System.Threading.Monitor.Enter(obj, ref tmp);
+                    lock (addedHandlerLockObject) {
                         if ((addedHandler == false)) {
                             global::TORTERIO.VBScript.IPC.My.MyProject.Application.Shutdown += new global::Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(MySettings.AutoSaveSettings);
                             addedHandler = true;
-                        }
-                    }
-                    finally {
-                        if (tmp) {
-                            global::System.Threading.Monitor.Exit(obj);
                         }
                     }
                 }
